@@ -2,6 +2,8 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class MenuScript : MonoBehaviour {
+	public bool IsPlay, IsTest, IsQuit, IsAITest, IsDalnovioTest, IsBack;
+	public GameObject MenuButtons, TestButtons;
 
 	// Use this for initialization
 	public virtual void Start () 

@@ -2,6 +2,8 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class PauseMenu : MonoBehaviour {
+	public bool IsResume, Back2Menu, IsExit;
+	public GameObject PauseButtons;
 
 	// Use this for initialization
 	public virtual void Start () 
