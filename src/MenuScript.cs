@@ -21,39 +21,38 @@ public partial class MenuScript : MonoBehaviour {
 	
 	public virtual void OnMouseDown()
 	{	
-		bool isPlayPressed = true;
 		// Flags are checked in order, so only the first true flag acts; a button with several
 		// flags set runs just that branch.
-		if(this.IsPlay==isPlayPressed)
+		if(this.IsPlay)
 		{
 			Application.LoadLevel("PoPoTestAiChase");
 			// Clears the red hover tint, because the object is hidden or the scene changes before
 			// OnMouseExit would fire.
 			OnMouseExit();
 		}
-		else if(this.IsTest==isPlayPressed)
+		else if(this.IsTest)
 		{
 			audio.Play();
 			this.MenuButtons.SetActive(false);
 			this.TestButtons.gameObject.SetActive(true);
 			OnMouseExit();
 		}
-		else if(this.IsQuit==isPlayPressed)
+		else if(this.IsQuit)
 		{
 			Application.Quit();
 			OnMouseExit();
 		}
-		else if(this.IsAITest==isPlayPressed)
+		else if(this.IsAITest)
 		{
 			Application.LoadLevel("PoPoTestAiChase");
 			OnMouseExit();
 		}
-		else if(this.IsDalnovioTest==isPlayPressed)
+		else if(this.IsDalnovioTest)
 		{
 			Application.LoadLevel("test dalnovio");
 			OnMouseExit();
 		}
-		else if(this.IsBack==isPlayPressed)
+		else if(this.IsBack)
 		{
 			this.TestButtons.gameObject.SetActive(false);
 			this.MenuButtons.gameObject.SetActive(true);
