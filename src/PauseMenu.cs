@@ -19,22 +19,21 @@ public partial class PauseMenu : MonoBehaviour {
 	
 	public virtual void OnMouseDown()
 	{
-		bool isResumePressed = true;
 		// Each pause button sets one flag; the first true one wins.
-		if(this.IsResume==isResumePressed)
+		if(this.IsResume)
 		{
 			OnMouseExit();
 			this.PauseButtons.SetActive(false);
 			Time.timeScale = 1;
 		}
-		else if(this.Back2Menu==isResumePressed)
+		else if(this.Back2Menu)
 		{
 			// timeScale is not reset here; MenuScript.Start resets it after the main menu loads.
 			Application.LoadLevel("MainMenu");
 			this.PauseButtons.SetActive(false);
 			OnMouseExit();
 		}
-		else if(this.IsExit==isResumePressed)
+		else if(this.IsExit)
 		{
 			// Reset before quitting, since quitting is ignored in the editor and play would
 			// otherwise stay paused.
